@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds references to the current and replacement player objects; no behaviour here.
+/// </summary>
+public class PlacherSwitch : MonoBehaviour
+{
+    public GameObject Player;
+    public GameObject newPlayer;
+}
